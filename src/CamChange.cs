@@ -4,13 +4,13 @@ using UnityEngine;
 [Serializable]
 public class CamChange : MonoBehaviour
 {
-    private NoiseAndGrain myLight;
+    private NoiseAndGrain noise;
 
     public virtual void Start()
     {
         // Needs a NoiseAndGrain on this same GameObject; the methods below assume Start has cached
         // it.
-        myLight = (NoiseAndGrain)GetComponent(typeof(NoiseAndGrain));
+        noise = (NoiseAndGrain)GetComponent(typeof(NoiseAndGrain));
     }
 
     public virtual void Update()
@@ -19,16 +19,16 @@ public class CamChange : MonoBehaviour
 
     public virtual void Play()
     {
-        myLight.enabled = !myLight.enabled;
+        noise.enabled = !noise.enabled;
     }
 
     public virtual void DisableNoise()
     {
-        myLight.enabled = false;
+        noise.enabled = false;
     }
 
     public virtual void EnableNoise()
     {
-        myLight.enabled = true;
+        noise.enabled = true;
     }
 }
